@@ -46,7 +46,7 @@ using UnityEngine;
 	{
 	 yea_conclusion = true;
 	}
-	else if(month>expected_month && year<=expected_year)
+	else if(month>expected_month && year==expected_year)
 	{
 	mon_conclusion=true;
 	}

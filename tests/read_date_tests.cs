@@ -17,7 +17,10 @@ public class read_date_tests
 	{
 		foreach (var (date, month, year, reached) in new[] {
 			(now.Day, now.Month, now.Year, true),
-			(now.Day + 1, now.Month, now.Year, false) })
+			(now.Day + 1, now.Month, now.Year, false),
+			(now.Day + 1, now.Month, now.Year - 1, true),
+			(now.Day + 1, now.Month - 1, now.Year, true),
+			(now.Day, now.Month - 1, now.Year + 1, false) })
 		{
 			launch(date, month, year, 0);
 			Assert.Equal(reached, read_date.dev_release);
